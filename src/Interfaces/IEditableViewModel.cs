@@ -1,0 +1,7 @@
+namespace PELRILOR.AccountingSynchronizer.Module.Interfaces
+{
+    public interface IEditableViewModel
+    {
+        bool IsContainUnsavedModification { get; }
+    }
+}
