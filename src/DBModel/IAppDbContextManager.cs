@@ -1,0 +1,7 @@
+namespace DBModel
+{
+    public interface IAppDbContextManager
+    {
+        AppDbContext DBContext { get; }
+    }
+}

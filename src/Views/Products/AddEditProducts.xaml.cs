@@ -1,0 +1,10 @@
+namespace PELRILOR.AccountingSynchronizer.Module.Views.Products
+{
+    public partial class AddEditProducts
+    {
+        public AddEditProducts()
+        {
+            InitializeComponent();
+        }
+    }
+}
