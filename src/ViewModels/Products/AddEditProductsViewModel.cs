@@ -20,7 +20,7 @@ namespace PELRILOR.AccountingSynchronizer.Module.ViewModels.Products
     {
         //Agar yek item modified shode bashad va hichkodam save ya delete nashade
         private bool m_isContainUnsavedModification;
-        private readonly AppDbContext m_appAppDbContext;
+        private readonly AppDbContext m_appDbContext;
         private object? m_selectedItem;
         private ObservableCollection<Product> m_products;
 
@@ -29,7 +29,7 @@ namespace PELRILOR.AccountingSynchronizer.Module.ViewModels.Products
         private readonly ICommand m_editProductCommand;
 
 
-        public bool IsContainUnsavedModification => m_isContainUnsavedModification || m_products.AnyModified(m_appAppDbContext);
+        public bool IsContainUnsavedModification => m_isContainUnsavedModification || m_products.AnyModified(m_appDbContext);
 
         public object? SelectedItem
         {
@@ -48,8 +48,8 @@ namespace PELRILOR.AccountingSynchronizer.Module.ViewModels.Products
         public AddEditProductsViewModel(IAppDbContextManager appDbContextManager)
         {
             Guard.ArgumentNullException(appDbContextManager, nameof(appDbContextManager));
-            m_appAppDbContext = appDbContextManager.DBContext;
-            m_products = m_appAppDbContext.Product.ToObservableCollection();
+            m_appDbContext = appDbContextManager.DBContext;
+            m_products = m_appDbContext.Product.ToObservableCollection();
             m_saveCommand = new AsyncDelegateCommand(SaveProductsAsync);
             m_products.CollectionChanged += OnCollectionChanged;
             m_isContainUnsavedModification = false;
@@ -72,11 +72,11 @@ namespace PELRILOR.AccountingSynchronizer.Module.ViewModels.Products
             switch (e.Action)
             {
                 case NotifyCollectionChangedAction.Add:
-                    m_appAppDbContext.AddRange(e.NewItems.ToList<Product>());
+                    m_appDbContext.AddRange(e.NewItems.ToList<Product>());
                     break;
                 case NotifyCollectionChangedAction.Remove:
 
-                    m_appAppDbContext.RemoveRange(e.OldItems.ToList<Product>());
+                    m_appDbContext.RemoveRange(e.OldItems.ToList<Product>());
                     break;
                 default:
                     break;
@@ -85,7 +85,7 @@ namespace PELRILOR.AccountingSynchronizer.Module.ViewModels.Products
 
         private async Task SaveProductsAsync()
         {
-            await m_appAppDbContext.SaveChangesAsync();
+            await m_appDbContext.SaveChangesAsync();
             m_isContainUnsavedModification = false;
             
             Notification.ShowNotification("محصولات با موفقیت ذخیره شدند!", "ذخیره", NotificationIcon.Success);
