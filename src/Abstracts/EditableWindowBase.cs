@@ -12,8 +12,8 @@ namespace PELRILOR.AccountingSynchronizer.Module.Abstracts
         {
             if ((DataContext as IEditableViewModel).IsContainUnsavedModification)
             {
-                if (!Notification.ShowNotification(My.Resources.AccountingSynchronizer.Unsaced_Modification_Content,
-                                  My.Resources.AccountingSynchronizer.Unsaced_Modification_Title,
+                if (!Notification.ShowNotification(My.Resources.AccountingSynchronizer.Unsaved_Modification_Content,
+                                  My.Resources.AccountingSynchronizer.Unsaved_Modification_Title,
                                   NotificationIcon.Warning,
                                   NotificationButton.OkCancel
                                   ))
